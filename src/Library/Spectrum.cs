@@ -54,17 +54,17 @@ namespace Library {
         // If n is equal to ColorMax, return all the part of ColorTable.
         // Otherwise, n colors will be chosen at regular intervals.
         public static Color[] ColorSet(int n) {
-            Color[] index = ColorTable; // for convenience
+            Color[] table = ColorTable; // for convenience
 
             // Exception
-            if (n < 0 || n > index.Length) {
+            if (n < 0 || n > table.Length) {
                 throw new System.Exception("Library.Spectrum - Invalid number of colors");
             }
 
             Color[] ret = new Color[n];
             for (int i = 0; i < n; i++) {
-                int index_i = i * index.Length / n;
-                ret[i] = index[index_i];
+                int index_i = i * table.Length / n;
+                ret[i] = table[index_i];
             }
 
             return ret;
