@@ -63,8 +63,7 @@ namespace Library {
 
             Color[] ret = new Color[n];
             for (int i = 0; i < n; i++) {
-                int index_i = i * table.Length / n;
-                ret[i] = table[index_i];
+                ret[i] = table[i * table.Length / n];
             }
 
             return ret;
